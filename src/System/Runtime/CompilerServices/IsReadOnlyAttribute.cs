@@ -1,0 +1,5 @@
+#if !NETCOREAPP2_0 && !NETSTANDARD2_1
+namespace System.Runtime.CompilerServices {
+  sealed class IsReadOnlyAttribute : Attribute { }
+}
+#endif
