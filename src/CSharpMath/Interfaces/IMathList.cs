@@ -1,0 +1,3 @@
+namespace CSharpMath.Interfaces {
+  public interface IMathList { }
+}
